@@ -1,0 +1,21 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace TelriTia.Converters
+{
+    public class CalculatePercentageConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // Parses with the current thread culture, not the binding culture; "0.0523" becomes
+            // 5.23. Null or non-numeric input throws.
+            return float.Parse((string)value)*100;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return (string) value;
+        }
+    }
+}
