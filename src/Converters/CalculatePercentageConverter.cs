@@ -8,9 +8,9 @@ namespace TelriTia.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Parses with the current thread culture, not the binding culture; "0.0523" becomes
-            // 5.23. Null or non-numeric input throws.
-            return float.Parse((string)value)*100;
+            // Parses with the invariant culture, as the service sends; "0.0523" becomes 5.23 on any
+            // phone. Null or non-numeric input throws.
+            return float.Parse((string)value, CultureInfo.InvariantCulture)*100;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

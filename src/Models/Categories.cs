@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace TelriTia.Models
+{
+    public class Categories
+    {
+        public List<string> Items { get; set; }
+    }
+}

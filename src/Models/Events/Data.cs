@@ -1,0 +1,9 @@
+namespace TelriTia.Models.Events
+{
+    public class Data
+    {
+        public string Title { get; set; }
+
+        public string Date { get; set; }
+    }
+}

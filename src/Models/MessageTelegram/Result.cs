@@ -1,0 +1,7 @@
+namespace TelriTia.Models.MessageTelegram
+{
+    public class Result
+    {
+        public string Text { get; set; }
+    }
+}

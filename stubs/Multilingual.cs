@@ -1,0 +1,12 @@
+// Stand-in for the Plugin.Multilingual package, which no registry here serves.
+using System.Globalization;
+
+namespace Plugin.Multilingual
+{
+    public class CrossMultilingual
+    {
+        public static CrossMultilingual Current { get; } = new CrossMultilingual();
+
+        public CultureInfo CurrentCultureInfo => CultureInfo.CurrentUICulture;
+    }
+}
