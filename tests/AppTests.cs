@@ -1,7 +1,12 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
+using System.Threading.Tasks;
 using TelriTia.Converters;
 using TelriTia.Helpers;
+using TelriTia.Models;
+using TelriTia.Models.Enums;
+using TelriTia.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -9,6 +14,15 @@ namespace TelriTia.Tests
 {
     public class AppTests
     {
+        const string Service = "http://127.0.0.1:5080/";
+
+        [Fact]
+        public async Task SearchKeepsTheFeedItemsOfTheCategories()
+        {
+            var found = await new WebServicesApi(Service).GetNewsSearchAsync(new Categories { Items = new List<string> { "ICO" } });
+            Assert.Equal(PrimaryCategory.Ico, Assert.Single(found).PrimaryCategory);
+        }
+
         [Fact]
         public void RulesOfConvertersAndTranslation()
         {
