@@ -1,4 +1,4 @@
-// Stand-in for the Plugin.Multilingual package, which no registry here serves.
+// Stand-in for the Plugin.Multilingual package, which no registry serves.
 using System.Globalization;
 
 namespace Plugin.Multilingual

@@ -12,11 +12,14 @@ namespace TelriTia.Controls
             (bindable, oldVal, newVal) =>
             {
                 var view = (BaseListView) bindable;
-                // Every time the command changes, another handler is added and none are removed,
-                // so replacing it runs the selection logic once per assignment. The handler passes
-                // the list view, not the selected item.
-                view.ItemSelected += (sender, e) => { view.ItemSelectedCommand.Execute(view); };
+                // One handler however often the command changes: it runs the current command once
+                // per selection and passes the list view, not the selected item.
+                view.ItemSelected -= OnItemSelected;
+                view.ItemSelected += OnItemSelected;
             });
+
+        static void OnItemSelected(object sender, SelectedItemChangedEventArgs e) =>
+            ((BaseListView) sender).ItemSelectedCommand.Execute(sender);
 
         public Command ItemSelectedCommand
         {

@@ -42,7 +42,7 @@ namespace TelriTia.Services
         public Task<List<Feed>> GetNewsSearchAsync(Categories items) =>
             GetAsync<Feed>("search?categories=" + Uri.EscapeDataString(string.Join(",", items.Items)));
 
-        private async Task<List<T>> GetAsync<T>(string path) =>
+        async Task<List<T>> GetAsync<T>(string path) =>
             JsonConvert.DeserializeObject<List<T>>(await client.GetStringAsync(path));
     }
 }

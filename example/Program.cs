@@ -1,0 +1,24 @@
+using System;
+using TelriTia;
+using Xamarin.Forms;
+
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        TelriTia.Stubs.PlatformServices.Init();
+        var page = (TelriTia.Views.NewsPage) ((NavigationPage) new App(args[0]).MainPage).RootPage;
+        page.LoadAsync().Wait();
+        Console.WriteLine(page.Title);
+        var children = ((StackLayout) page.Content).Children;
+        foreach (var child in children)
+            if (child is Label label)
+                Console.WriteLine(label.Text);
+            else
+                foreach (TextCell cell in ((ListView) child).TemplatedItems)
+                    Console.WriteLine($"{cell.Text} | {cell.Detail} | {cell.DetailColor.ToHex()}");
+
+        if (args.Length > 1)
+            ((ListView) children[^1]).NotifyRowTapped(int.Parse(args[1]));
+    }
+}
