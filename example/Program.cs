@@ -1,5 +1,4 @@
 using System;
-using TelriTia;
 using Xamarin.Forms;
 
 public static class Program
@@ -7,7 +6,7 @@ public static class Program
     public static void Main(string[] args)
     {
         TelriTia.Stubs.PlatformServices.Init();
-        var page = (TelriTia.Views.NewsPage) ((NavigationPage) new App(args[0]).MainPage).RootPage;
+        var page = (TelriTia.Views.NewsPage) ((NavigationPage) new TelriTia.App(args[0]).MainPage).RootPage;
         page.LoadAsync().Wait();
         Console.WriteLine(page.Title);
         var children = ((StackLayout) page.Content).Children;
@@ -18,7 +17,8 @@ public static class Program
                 foreach (TextCell cell in ((ListView) child).TemplatedItems)
                     Console.WriteLine($"{cell.Text} | {cell.Detail} | {cell.DetailColor.ToHex()}");
 
-        if (args.Length > 1)
-            ((ListView) children[^1]).NotifyRowTapped(int.Parse(args[1]));
+        var feed = (ListView) children[^1];
+        if (args.Length > 1 && feed.ItemsSource != null)
+            feed.NotifyRowTapped(int.Parse(args[1]));
     }
 }
