@@ -12,10 +12,11 @@ namespace TelriTia.Controls
             (bindable, oldVal, newVal) =>
             {
                 var view = (BaseListView) bindable;
-                // One handler however often the command changes: it runs the current command once
-                // per selection and passes the list view, not the selected item.
+                // One handler while a command is set, however often it changes: it runs the current
+                // command once per selection and passes the list view, not the selected item.
                 view.ItemSelected -= OnItemSelected;
-                view.ItemSelected += OnItemSelected;
+                if (newVal != null)
+                    view.ItemSelected += OnItemSelected;
             });
 
         static void OnItemSelected(object sender, SelectedItemChangedEventArgs e) =>
